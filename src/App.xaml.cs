@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ScheduleView_WPF
+{
+    public partial class App : Application
+    {
+    }
+}
