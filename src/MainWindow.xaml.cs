@@ -21,7 +21,7 @@ namespace ScheduleView_WPF
             InitializeComponent();
 
             // Five sample appointments on today's date; times are offsets from midnight, so a3
-            // (3:00–8:00) overlaps a1, a2 and a4, and a2 ends at 4:00 exactly where a1 ends.
+            // (3:00–8:00) overlaps a1, a2, a4 and a5, and a2 starts at 4:00 exactly where a1 ends.
             List<Appointment> list = new List<Appointment>();
             var a1 = new Appointment
                          {
